@@ -131,10 +131,8 @@ public class AdInitializer : MonoBehaviour {
 					// Create an empty ad request.
 					Debug.Log("Requesting Banner");
 					AdRequest request = new AdRequest.Builder().Build();
-					// The failure handler is attached after LoadAd, so a failure raised before
-					// this line is not logged.
-					bannerView.LoadAd(request);
 					bannerView.OnAdFailedToLoad+=OnBannerFailedToLoad;
+					bannerView.LoadAd(request);
 					
 					Debug.Log("Total Levels " + MASHGameplaySettings.getTotalNoOfLevels());
 					PlayerPrefs.SetInt("TotalLevels",MASHGameplaySettings.getTotalNoOfLevels());
@@ -321,6 +319,9 @@ public class AdInitializer : MonoBehaviour {
 	}
 	
 	public static void ShowVungleAd() {
+		if (PlayerPrefs.GetInt("RemoveAds") == 1) {
+			return;
+		}
 		if (VungleAdHandler.HasCachedAd ()) {
 			VungleAdHandler.ShowVideoAd ();
 		}
@@ -330,6 +331,9 @@ public class AdInitializer : MonoBehaviour {
 	}
 	
 	public static void ShowAdColonyInterstetial() {
+		if (PlayerPrefs.GetInt("RemoveAds") == 1) {
+			return;
+		}
 		if(AdColonyAdHandler.HasPreloadedInter()) {
 			AdColonyAdHandler.PlayAd();
 		}
@@ -340,6 +344,9 @@ public class AdInitializer : MonoBehaviour {
 	}
 	
 	public static void ShowAppLovinInterstetial() {
+		if (PlayerPrefs.GetInt("RemoveAds") == 1) {
+			return;
+		}
 		if ( AppLovin.HasPreloadedInterstitial() ) {
 			Debug.Log("Has Interstitial");
 			AppLovin.ShowInterstitial();

@@ -1,0 +1,11 @@
+public enum AdvertisementEventType
+{
+	PlayButtonPress,
+	GameplayStart,
+	GamePause,
+	GameComplete,
+	GameFail,
+	GameplayHome,
+	SelectionScene,
+	GameStart
+}

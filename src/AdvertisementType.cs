@@ -1,0 +1,10 @@
+public enum AdvertisementType
+{
+	NONE,
+	Admob,
+	Chartboost,
+	UnityAd,
+	AppLovin,
+	AdColony,
+	Vungle
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class MASHApplication
+{
+	public static void LoadLevel(string name)
+	{
+		Application.LoadLevel (name);
+	}
+}

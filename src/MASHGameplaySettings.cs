@@ -1,0 +1,7 @@
+public class MASHGameplaySettings
+{
+	public static int getTotalNoOfLevels()
+	{
+		return 30;
+	}
+}
