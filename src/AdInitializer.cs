@@ -38,8 +38,9 @@ public class AdInitializer : MonoBehaviour {
 	public void OnInterClosed(object sender, EventArgs args)
 	{
 		Debug.Log("Inter did closed....");
-		// A closed interstitial cannot be shown again, so the next one is requested at once.
-		RequestInterstetial ();
+		// A closed interstitial cannot be shown again, so a new one is created and requested at once.
+		AdInitializer.interstitial.Destroy ();
+		CreateInterstitial ();
 	}
 	
 	public void OnBannerFailedToLoad(object sender, EventArgs args)
@@ -498,7 +499,7 @@ public class AdInitializer : MonoBehaviour {
 	public static void ShowStartButtonPressAdd()
 	{
 		ShowAdWithEventType (AdvertisementEventType.PlayButtonPress);
-		RatingSystem.Instance.EventDidOccur ("GameComplete");
+		RatingSystem.Instance.EventDidOccur ("StartButtonPress");
 	}
 	
 	/// <summary>

@@ -1,6 +1,6 @@
 // Stand-in for the AdMob SDK (GoogleMobileAds.Api): a load succeeds and raises OnAdLoaded unless
-// NO_FILL names AdMob, when it raises OnAdFailedToLoad; a shown interstitial is used up and closes
-// at once.
+// NO_FILL names AdMob or the interstitial was shown before, when it raises OnAdFailedToLoad; a shown
+// interstitial is used up and closes at once.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -30,6 +30,7 @@ namespace GoogleMobileAds.Api
 	public class InterstitialAd
 	{
 		private bool loaded;
+		private bool shown;
 
 		public event EventHandler<EventArgs> OnAdLoaded;
 		public event EventHandler<EventArgs> OnAdFailedToLoad;
@@ -41,7 +42,7 @@ namespace GoogleMobileAds.Api
 
 		public void LoadAd(AdRequest request)
 		{
-			loaded = !NoFill.Has ("AdMob");
+			loaded = !shown && !NoFill.Has ("AdMob");
 			EventHandler<EventArgs> handler = loaded ? OnAdLoaded : OnAdFailedToLoad;
 			if (handler != null) {
 				handler (this, EventArgs.Empty);
@@ -56,6 +57,7 @@ namespace GoogleMobileAds.Api
 		public void Show()
 		{
 			loaded = false;
+			shown = true;
 			Console.WriteLine ("[AdMob] interstitial shown");
 			if (OnAdClosed != null) {
 				OnAdClosed (this, EventArgs.Empty);

@@ -69,6 +69,16 @@ public class AdTests
 	}
 
 	[Fact]
+	public void AClosedAdmobInterstitialIsReplacedSoTheNextEventShowsAdmobAgain()
+	{
+		StartGame ("GameStart 0 Admob:100\n");
+		TakeOutput ();
+		AdInitializer.ShowGameStartedAdd ();
+		AdInitializer.ShowGameStartedAdd ();
+		Assert.Equal (2, Regex.Matches (TakeOutput (), "\\[AdMob\\] interstitial shown").Count);
+	}
+
+	[Fact]
 	public void WithNothingElseFilledAnAdmobPickEndsInVungleAndTheBannerFailureIsLogged()
 	{
 		Environment.SetEnvironmentVariable ("NO_FILL", "AdMob,Chartboost,UnityAds,AppLovin,AdColony");
