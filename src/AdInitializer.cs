@@ -4,7 +4,6 @@ using GoogleMobileAds.Api;
 using UnityEngine.Advertisements;
 using ChartboostSDK;
 using Analytics;
-using GoogleMobileAds.Api;
 
 public class AdInitializer : MonoBehaviour {
 	public static string MORE_APPS_URL_MASH  = "https://play.google.com/store/apps/developer?id=Sample+Publisher+One";
