@@ -114,7 +114,7 @@ public class AdInitializer : MonoBehaviour {
 				VungleAdHandler.Initialize ();
 				
 				initialized = true;
-				Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+				Screen.sleepTimeout = SleepTimeout.NeverSleep;
 				MonoSingleton<Flurry>.Instance.StartSession (FLURRY_API_IOS,FLURRY_API_ANDROID);
 				AdvertisementHandler advObj =  AdvertisementHandler.GetInstance();
 				Debug.Log("Tryng Onlien File Read");
